@@ -114,7 +114,7 @@ namespace GeneXus.Application
 
       public void SendWebValue( string text )
       {
-         WriteHtmlText( HttpUtility.HtmlEncode( text));
+         WriteHtmlText( GeneXus.Http.GxWebStd.Encode( text));
       }
 
       public void skipLines( int lines )

@@ -301,9 +301,15 @@ namespace GeneXus.Http
    // The HTML of the controls that Draw writes; in an ajax call only the hidden fields count.
    public class GxWebStd
    {
+      // Escapes the markup characters only, so that the page keeps its accented text as UTF-8.
+      public static string Encode( string text )
+      {
+         return ( text ?? "").Replace( "&", "&amp;").Replace( "<", "&lt;").Replace( ">", "&gt;").Replace( "\"", "&quot;");
+      }
+
       static string Attr( string name, string value )
       {
-         return " " + name + "=\"" + HttpUtility.HtmlAttributeEncode( value) + "\"";
+         return " " + name + "=\"" + Encode( value) + "\"";
       }
 
       public static void gx_hidden_field( GxContext context, string name, string value )
@@ -344,23 +350,23 @@ namespace GeneXus.Http
       {
          context.WriteHtmlTextNl( "<div id=\"gxErrorViewer\"" + Attr( "class", cls) + ">");
          foreach ( string[] item in context.GX_msglist.Items )
-            context.WriteHtmlTextNl( "<div" + Attr( "class", item[2] == "1" ? "gx-error-message" : "gx-warning-message") + Attr( "data-gx-att", item[3]) + ">" + HttpUtility.HtmlEncode( item[1]) + "</div>");
+            context.WriteHtmlTextNl( "<div" + Attr( "class", item[2] == "1" ? "gx-error-message" : "gx-warning-message") + Attr( "data-gx-att", item[3]) + ">" + Encode( item[1]) + "</div>");
          context.WriteHtmlTextNl( "</div>");
       }
 
       public static void gx_label_ctrl( GxContext context, string id, string caption, string cls )
       {
-         context.WriteHtmlTextNl( "<span" + Attr( "id", id) + Attr( "class", cls) + ">" + HttpUtility.HtmlEncode( caption) + "</span>");
+         context.WriteHtmlTextNl( "<span" + Attr( "id", id) + Attr( "class", cls) + ">" + Encode( caption) + "</span>");
       }
 
       public static void gx_label_element( GxContext context, string forId, string caption, string cls )
       {
-         context.WriteHtmlTextNl( "<label" + Attr( "for", forId) + Attr( "class", cls) + ">" + HttpUtility.HtmlEncode( caption) + "</label>");
+         context.WriteHtmlTextNl( "<label" + Attr( "for", forId) + Attr( "class", cls) + ">" + Encode( caption) + "</label>");
       }
 
       static void ReadOnly( GxContext context, string id, string value, string cls )
       {
-         context.WriteHtmlTextNl( "<span" + Attr( "id", "span_" + id) + Attr( "class", "Readonly" + cls) + ">" + HttpUtility.HtmlEncode( value) + "</span>");
+         context.WriteHtmlTextNl( "<span" + Attr( "id", "span_" + id) + Attr( "class", "Readonly" + cls) + ">" + Encode( value) + "</span>");
       }
 
       public static void gx_single_line_edit( GxContext context, string id, string value, int length, int enabled, string jsonclick, string cls, string style )
@@ -376,7 +382,7 @@ namespace GeneXus.Http
          if ( enabled == 0 )
             ReadOnly( context, id, value, cls);
          else
-            context.WriteHtmlTextNl( "<textarea" + Attr( "id", id) + Attr( "name", id) + Attr( "cols", columns.ToString()) + Attr( "rows", rows.ToString()) + Attr( "class", cls) + Attr( "style", style) + ">" + HttpUtility.HtmlEncode( value) + "</textarea>");
+            context.WriteHtmlTextNl( "<textarea" + Attr( "id", id) + Attr( "name", id) + Attr( "cols", columns.ToString()) + Attr( "rows", rows.ToString()) + Attr( "class", cls) + Attr( "style", style) + ">" + Encode( value) + "</textarea>");
       }
 
       public static void gx_checkbox_ctrl( GxContext context, string id, string value, string checkedValue, int enabled, string cls, string style )
@@ -388,7 +394,7 @@ namespace GeneXus.Http
       {
          context.WriteHtmlTextNl( "<select" + Attr( "id", id) + Attr( "name", id) + ( enabled == 0 ? " disabled" : "") + Attr( "class", cls) + Attr( "style", style) + ">");
          foreach ( KeyValuePair<string, string> item in combo.Items )
-            context.WriteHtmlTextNl( "<option" + Attr( "value", item.Key) + ( StringUtil.StrCmp( item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode( item.Value) + "</option>");
+            context.WriteHtmlTextNl( "<option" + Attr( "value", item.Key) + ( StringUtil.StrCmp( item.Key, value) == 0 ? " selected" : "") + ">" + Encode( item.Value) + "</option>");
          context.WriteHtmlTextNl( "</select>");
       }
 
@@ -397,7 +403,7 @@ namespace GeneXus.Http
       {
          if ( visible == 0 )
             return;
-         context.WriteHtmlTextNl( "<button" + Attr( "type", buttonType) + Attr( "id", id) + Attr( "name", "_EventName") + Attr( "value", Regex.Match( eventSpec, "E\\w+\\.").Value) + ( enabled == 0 ? " disabled" : "") + Attr( "class", cls) + Attr( "style", style) + ">" + HttpUtility.HtmlEncode( caption) + "</button>");
+         context.WriteHtmlTextNl( "<button" + Attr( "type", buttonType) + Attr( "id", id) + Attr( "name", "_EventName") + Attr( "value", Regex.Match( eventSpec, "E\\w+\\.").Value) + ( enabled == 0 ? " disabled" : "") + Attr( "class", cls) + Attr( "style", style) + ">" + Encode( caption) + "</button>");
       }
    }
 }
