@@ -19,14 +19,14 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[7])
          ,new UpdateCursor(def[8])
          ,new ForEachCursor(def[9])
-       };
-    }
+         };
+      }
 
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-       if ( def == null )
-       {
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
             Object[] prmT00152;
             prmT00152 = new Object[] {
             new ParDef("PCTable_PolizaSesionId",GXType.VarChar,100,0) ,
@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
       public Cursor[] getCursors( )
       {
          return new Cursor[] {
-       };
+         };
       }
 
       public void getResults( int cursor ,
@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
       public Cursor[] getCursors( )
       {
          return new Cursor[] {
-       };
+         };
       }
 
       public void getResults( int cursor ,
