@@ -213,8 +213,9 @@ namespace GeneXus.Http
          foreach ( Dictionary<string, string> oparm in Entries( metadata.Substring( outputs)) )
          {
             string value;
-            if ( oparm.ContainsKey( "av") && ! context.AjaxHiddens.ContainsKey( oparm["av"]) && Attribute( oparm["av"]) != null )
-               values[oparm["av"]] = context.AjaxValues.TryGetValue( oparm["av"], out value) ? value : Convert.ToString( Attribute( oparm["av"]).GetValue( this), CultureInfo.InvariantCulture);
+            FieldInfo field = oparm.ContainsKey( "av") ? Field( oparm["av"]) : null;
+            if ( field != null && field.FieldType != typeof( GXCombobox) && ! context.AjaxHiddens.ContainsKey( oparm["av"]) )
+               values[oparm["av"]] = context.AjaxValues.TryGetValue( oparm["av"], out value) ? value : Convert.ToString( field.GetValue( this), CultureInfo.InvariantCulture);
          }
          context.HttpContext.Response.ContentType = "application/json; charset=utf-8";
          context.HttpContext.Response.Write( json.Serialize( new Dictionary<string, object> {
@@ -229,15 +230,14 @@ namespace GeneXus.Http
             .ToDictionary( m => m.Groups[1].Value, m => m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value)).ToList();
       }
 
-      FieldInfo Attribute( string name )
+      FieldInfo Field( string name )
       {
-         FieldInfo field = GetType().GetField( name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-         return field == null || field.FieldType == typeof( GXCombobox) ? null : field;
+         return GetType().GetField( name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
       }
 
       void SetAttribute( string name, string value )
       {
-         FieldInfo field = GetType().GetField( name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+         FieldInfo field = Field( name);
          if ( field.FieldType == typeof( GXCombobox) )
             ( (GXCombobox)field.GetValue( this)).CurrentValue = value;
          else if ( field.FieldType == typeof( string) )

@@ -66,13 +66,8 @@ namespace GeneXus.Utils
       public static decimal Val( string text, string decimalPoint )
       {
          decimal value;
-         string invariant = Trim( text).Replace( decimalPoint, ".");
+         string invariant = ( text ?? "").Trim().Replace( decimalPoint, ".");
          return decimal.TryParse( invariant, NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0;
-      }
-
-      static string Trim( string s )
-      {
-         return ( s ?? "").Trim();
       }
    }
 
