@@ -11,6 +11,7 @@ RUN=$ROOT/.run
 
 build() {
   dotnet build src/pctable_poliza.csproj -nologo -v q
+  cp stubs/gxgral.js web/
 }
 
 database() {

@@ -234,24 +234,4 @@ namespace GeneXus.Programs {
       {
       }
    }
-
-   public class pctable_poliza__sof : DataStoreHelperBase, IDataStoreHelper
-   {
-      public Cursor[] getCursors( )
-      {
-         return new Cursor[] {
-         };
-      }
-
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-      }
-
-      public override string getDataStoreName( )
-      {
-         return "SOF";
-      }
-   }
 }

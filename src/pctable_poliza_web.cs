@@ -14,8 +14,6 @@ namespace GeneXus.Programs {
       {
          context = new GxContext(  );
          dsSC3 = context.GetDataStore("SC3");
-         dsSOF = context.GetDataStore("SOF");
-         dsDefault = context.GetDataStore("Default");
          IsMain = true;
          context.SetDefaultTheme("WorkWithPlusTheme");
       }
@@ -339,7 +337,7 @@ namespace GeneXus.Programs {
          /* Multiple line edit */
          ClassString = "Attribute";
          StyleString = "";
-         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaSesionId_Internalname, A573PCTable_PolizaSesionId, edtPCTable_PolizaSesionId_Enabled, 80, 3, ClassString, StyleString);
+         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaSesionId_Internalname, A573PCTable_PolizaSesionId, edtPCTable_PolizaSesionId_Enabled, 80, 3, 100, ClassString, StyleString);
          GxWebStd.gx_div_end( context);
          /* Div Control */
          GxWebStd.gx_div_start( context, "", 1, "form-group gx-form-group");
@@ -384,7 +382,7 @@ namespace GeneXus.Programs {
          /* Multiple line edit */
          ClassString = "Attribute";
          StyleString = "";
-         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaTipoEndosoNombre_Internalname, A578PCTable_PolizaTipoEndosoNombre, edtPCTable_PolizaTipoEndosoNombre_Enabled, 80, 3, ClassString, StyleString);
+         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaTipoEndosoNombre_Internalname, A578PCTable_PolizaTipoEndosoNombre, edtPCTable_PolizaTipoEndosoNombre_Enabled, 80, 3, 100, ClassString, StyleString);
          GxWebStd.gx_div_end( context);
          /* Div Control */
          GxWebStd.gx_div_start( context, "", 1, "form-group gx-form-group");
@@ -474,7 +472,7 @@ namespace GeneXus.Programs {
          /* Multiple line edit */
          ClassString = "Attribute";
          StyleString = "";
-         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaCorredorNombre_Internalname, A589PCTable_PolizaCorredorNombre, edtPCTable_PolizaCorredorNombre_Enabled, 80, 3, ClassString, StyleString);
+         GxWebStd.gx_html_textarea( context, edtPCTable_PolizaCorredorNombre_Internalname, A589PCTable_PolizaCorredorNombre, edtPCTable_PolizaCorredorNombre_Enabled, 80, 3, 100, ClassString, StyleString);
          GxWebStd.gx_div_end( context);
          /* Div Control */
          GxWebStd.gx_div_start( context, "", 1, "form-group gx-form-group");
@@ -873,10 +871,6 @@ namespace GeneXus.Programs {
             }
          );
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.pctable_poliza__default(),
-            new Object[][] {
-            }
-         );
-         pr_sof = new DataStoreProvider(context, new GeneXus.Programs.pctable_poliza__sof(),
             new Object[][] {
             }
          );

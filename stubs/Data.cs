@@ -165,7 +165,8 @@ namespace GeneXus.Data.NTier.ADO
 
       public DateTime getGXDateTime( int column )
       {
-         return Value( column) == null ? DateTime.MinValue : (DateTime)Value( column);
+         // The page's date-times hold whole seconds.
+         return Value( column) == null ? DateTime.MinValue : new DateTime( ((DateTime)Value( column)).Ticks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond);
       }
    }
 }

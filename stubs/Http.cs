@@ -377,12 +377,12 @@ namespace GeneXus.Http
             context.WriteHtmlTextNl( "<input type=\"text\"" + Attr( "id", id) + Attr( "name", id) + Attr( "value", value) + Attr( "size", length.ToString()) + Attr( "maxlength", length.ToString()) + Attr( "class", cls) + Attr( "style", style) + "/>");
       }
 
-      public static void gx_html_textarea( GxContext context, string id, string value, int enabled, int columns, int rows, string cls, string style )
+      public static void gx_html_textarea( GxContext context, string id, string value, int enabled, int columns, int rows, int maxLength, string cls, string style )
       {
          if ( enabled == 0 )
             ReadOnly( context, id, value, cls);
          else
-            context.WriteHtmlTextNl( "<textarea" + Attr( "id", id) + Attr( "name", id) + Attr( "cols", columns.ToString()) + Attr( "rows", rows.ToString()) + Attr( "class", cls) + Attr( "style", style) + ">" + Encode( value) + "</textarea>");
+            context.WriteHtmlTextNl( "<textarea" + Attr( "id", id) + Attr( "name", id) + Attr( "cols", columns.ToString()) + Attr( "rows", rows.ToString()) + Attr( "maxlength", maxLength.ToString()) + Attr( "class", cls) + Attr( "style", style) + ">" + Encode( value) + "</textarea>");
       }
 
       public static void gx_checkbox_ctrl( GxContext context, string id, string value, string checkedValue, int enabled, string cls, string style )

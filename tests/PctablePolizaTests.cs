@@ -30,6 +30,7 @@ namespace PctablePoliza.Tests
             Assert.Contains( ">PCTable_Poliza " + label + "</label>", page.Html);
          foreach ( string item in new[] { "Seleccione...", "Por Poliza", "Por Item", "Por Certificado", "Directa", "Líder", "Participante" } )
             Assert.Contains( ">" + item + "</option>", page.Html);
+         Assert.Equal( 3, page.Html.Split( new[] { "rows=\"3\" maxlength=\"100\"" }, System.StringSplitOptions.None).Length - 1);
          Assert.Equal( 5, page.Html.Split( new[] { "type=\"checkbox\"" }, System.StringSplitOptions.None).Length - 1);
          foreach ( string button in new[] { "FIRST", "PREVIOUS", "NEXT", "LAST", "SELECT", "ENTER", "CANCEL" } )
             Assert.Matches( "id=\"BTN_" + button + "\" name=\"_EventName\" value=\"E" + button + ".\" class", page.Html);
@@ -96,6 +97,20 @@ namespace PctablePoliza.Tests
          Assert.Equal( new[] { "Los datos han sido actualizados" }, page.Messages);
          Assert.Equal( 99.10m, Table.Scalar( "SELECT PCTable_PolizaPolizaEndosoMonto FROM PCTABLE_POLIZA"));
          Assert.Equal( 99L, Table.Scalar( "SELECT PCTable_PolizaCorredorId FROM PCTABLE_POLIZA"));
+      }
+
+      [Fact]
+      public void UpdateAndDeleteTakeADateTimeWithFractionsOfASecond( )
+      {
+         Table.Reset( Row1);
+         Table.Scalar( "UPDATE PCTABLE_POLIZA SET PCTable_PolizaConsultaFechaHora = now()");
+         Page page = Browser.Click( Load( "A", 1), "ENTER", "PCTABLE_POLIZAAPOLIZANUMERO", "P-9");
+         Assert.Equal( new[] { "Los datos han sido actualizados" }, page.Messages);
+         Assert.Equal( "P-9", Table.Scalar( "SELECT PCTable_PolizaaPolizaNumero FROM PCTABLE_POLIZA"));
+         Table.Scalar( "UPDATE PCTABLE_POLIZA SET PCTable_PolizaConsultaFechaHora = now()");
+         page = Browser.Click( Load( "A", 1), "DELETE");
+         Assert.Equal( new[] { "Los datos han sido eliminados" }, page.Messages);
+         Assert.Equal( 0L, Table.Count());
       }
 
       [Fact]
