@@ -61,6 +61,7 @@ CONF
     curl -fs -o /dev/null "http://127.0.0.1:$PORT/pctable_poliza.aspx" && break
     sleep 2
   done
+  curl -fs -o /dev/null "http://127.0.0.1:$PORT/pctable_poliza.aspx" || { echo "PCTable_Poliza did not start: see $RUN/fastcgi.log" >&2; exit 1; }
   echo "PCTable_Poliza: http://127.0.0.1:$PORT/pctable_poliza.aspx"
 }
 
