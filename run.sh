@@ -58,11 +58,11 @@ http {
 CONF
   nginx -c "$RUN/nginx.conf"
   for _ in $(seq 60); do
-    curl -fs -o /dev/null "http://127.0.0.1:$PORT/pctable_poliza.aspx" && break
+    curl -fs -o /dev/null "http://127.0.0.1:$PORT/pctable_poliza.aspx" && { echo "PCTable_Poliza: http://127.0.0.1:$PORT/pctable_poliza.aspx"; return; }
     sleep 2
   done
-  curl -fs -o /dev/null "http://127.0.0.1:$PORT/pctable_poliza.aspx" || { echo "PCTable_Poliza did not start: see $RUN/fastcgi.log" >&2; exit 1; }
-  echo "PCTable_Poliza: http://127.0.0.1:$PORT/pctable_poliza.aspx"
+  echo "PCTable_Poliza did not start: see $RUN/fastcgi.log" >&2
+  exit 1
 }
 
 case "${1:-start}" in
